@@ -1,0 +1,36 @@
+using System;
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.UI;
+
+// Plays the engine's part: builds a scene, sends Start, then Update and OnGUI each frame.
+public static class Program {
+	public static void Main (string[] args) {
+		if (args[0] == "level") {
+			Timer timer = Level(int.Parse(args[2]));
+			Run(timer, float.Parse(args[1]));
+			Console.WriteLine($"time {timer.myTimer:F2}, bar {timer.bar.size:F2}, fail {timer.pop.fail.enabled}, {timer.pop.score.text}, timeScale {Time.timeScale}");
+		}
+	}
+
+	public static Timer Level (int score) {
+		new Popwindows { fail = new Canvas { enabled = false }, score = new GUIText() };
+		new Parking { score = score };
+		new Gui();
+		Timer timer = new Timer { bar = new Scrollbar(), MenuSkin = new GUISkin() };
+		Send(timer, "Start");
+		return timer;
+	}
+
+	public static void Run (MonoBehaviour script, float seconds) {
+		Time.frameLength = 0.02f;
+		for (int frame = 0; frame < Math.Round(seconds / Time.frameLength); frame++) {
+			Send(script, "Update");
+			Send(script, "OnGUI");
+		}
+	}
+
+	public static void Send (MonoBehaviour script, string message) {
+		script.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(script, null);
+	}
+}

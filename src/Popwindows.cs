@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class Popwindows : MonoBehaviour {
+	public Canvas fail;
+	public GUIText score;
+}
