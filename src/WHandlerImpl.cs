@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class WHandlerImpl : WPresage.IADHandler
+{
+	public void OnAdNotFound()
+	{
+		Debug.Log ("Presage: no ad found");
+	}
+}
