@@ -1,4 +1,4 @@
-// Stand-ins for the ad services no ad network is reached.
+// Stand-ins for the ad services; no ad network is reached.
 namespace UnityEngine.Advertisements {
 	public static class Advertisement {
 		static bool ready;
